@@ -1,0 +1,7 @@
+namespace Xenon.Syntax
+{
+	/// <summary>A settings element.</summary>
+	public interface Conf_String
+	{
+	}
+}
