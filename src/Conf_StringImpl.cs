@@ -1,6 +1,5 @@
 namespace Xenon.Syntax
 {
-	/// <summary>A settings element that keeps its label and its parent.</summary>
 	public class Conf_StringImpl : Conf_String
 	{
 		private string label;
